@@ -1,0 +1,8 @@
+namespace Garrirex.Applications.Shell.Enums
+{
+    public enum Orientation
+    {
+        Horizontal = 0,
+        Vertical = 1
+    }
+}

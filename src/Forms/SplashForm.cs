@@ -18,11 +18,13 @@ namespace Garrirex.Applications.Shell.WinForms.Forms
         }
 
         /// <summary>
-        /// Paints the message at once, since no message loop may run while the program starts.
+        /// Paints the form with the message at once, since no message loop may run while the
+        /// program starts.
         /// </summary>
         public void SetMessage(String message)
         {
             this.labelStatus.Text = message;
+            this.Refresh();
             this.labelStatus.Update();
         }
 

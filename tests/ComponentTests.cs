@@ -10,7 +10,8 @@ namespace Garrirex.Applications.Shell.WinForms.Tests
 {
     public class ComponentTests
     {
-        private const String InstanceNamesKey = @"SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL";
+        private const String SqlServerKey = @"SOFTWARE\Microsoft\Microsoft SQL Server";
+        private const String InstanceNamesKey = SqlServerKey + @"\Instance Names\SQL";
 
         [Fact]
         public void ApplicationComponentDescribesTheRunningProgram()
@@ -34,6 +35,7 @@ namespace Garrirex.Applications.Shell.WinForms.Tests
             DatabaseComponent component = new DatabaseComponent();
             String configFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
             String config = File.ReadAllText(configFile);
+            Boolean created = Registry.LocalMachine.OpenSubKey(SqlServerKey) == null;
             try
             {
                 Assert.False(component.IsInstalled);
@@ -47,9 +49,16 @@ namespace Garrirex.Applications.Shell.WinForms.Tests
             finally
             {
                 File.WriteAllText(configFile, config);
-                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(InstanceNamesKey, true))
+                if (created)
                 {
-                    key?.DeleteValue("GARRIREXTEST", false);
+                    Registry.LocalMachine.DeleteSubKeyTree(SqlServerKey, false);
+                }
+                else
+                {
+                    using (RegistryKey key = Registry.LocalMachine.OpenSubKey(InstanceNamesKey, true))
+                    {
+                        key?.DeleteValue("GARRIREXTEST", false);
+                    }
                 }
             }
         }

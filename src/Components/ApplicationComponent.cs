@@ -12,7 +12,7 @@ namespace Garrirex.Applications.Shell.WinForms.Components
     /// </summary>
     public class ApplicationComponent : IComponentProvider
     {
-        #region IFeatureProvider
+        #region IComponentProvider
 
         public Icon Icon
         {

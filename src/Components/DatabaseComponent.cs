@@ -10,7 +10,7 @@ namespace Garrirex.Applications.Shell.WinForms.Components
     /// </summary>
     public class DatabaseComponent : IComponentProvider
     {
-        #region IFeatureProvider
+        #region IComponentProvider
 
         public Icon Icon
         {

@@ -15,7 +15,7 @@ namespace Garrirex.Applications.Shell.WinForms.ListViews
             this.InitializeComponent();
         }
 
-        #region IDetailsListViewContainer
+        #region IActionDetailsListViewContainer
 
         /// <summary>
         /// The split is horizontal, so the list goes in the upper pane.

@@ -50,7 +50,7 @@ namespace Garrirex.Applications.Shell.WinForms.ListViews
 
         [Category("Appearance")]
         [Description("Determines the alignment of the action buttons inside the control.")]
-        [DefaultValue(ActionsAlign.Left)]
+        [DefaultValue(DefaultActionsAlign)]
         public ActionsAlign ActionsAlign
         {
             get { return this.actionsAlign; }
